@@ -1,0 +1,21 @@
+using TelnoVex.R1Engine.Common.Contracts.Requests;
+using TelnoVex.R1Engine.Common.Data;
+using TelnoVex.R1Engine.Common.Contracts.Resources;
+using System.ComponentModel.DataAnnotations;
+
+namespace TelnoVex.R1Engine.PRM.Contracts.Clusters.FidelityDocumenti
+{
+    /// <summary>
+    /// One excluded-items filter of a receipt-points rule. Both fields are required non-null.
+    /// </summary>
+    public class FidelityArticoliEsclusiContract : ContractBase
+    {
+        /// <summary>
+        /// Nullable so that Required can reject a missing row number.
+        /// </summary>
+        [Required(ErrorMessageResourceName = "Mandatory", ErrorMessageResourceType = typeof(ValidationMessages))]
+        public short? NumeroRiga { get; set; }
+        [Required(ErrorMessageResourceName = "Mandatory", ErrorMessageResourceType = typeof(ValidationMessages))]
+        public FilterContract ArticoliEsclusi { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using TelnoVex.R1Engine.Common.Contracts.Requests;
+using TelnoVex.R1Engine.Common.Data;
+using TelnoVex.R1Engine.Common.Contracts.Resources;
+using System.ComponentModel.DataAnnotations;
+
+namespace TelnoVex.R1Engine.PRM.Contracts.Clusters.Prezzi
+{
+    /// <summary>
+    /// One excluded-items filter of a price rule. Both the row number and the filter must be
+    /// non-null.
+    /// </summary>
+    public class PrezzoArticoliEsclusiContract : ContractBase
+    {
+        /// <summary>
+        /// Nullable so that Required can detect a missing row number.
+        /// </summary>
+        [Required(ErrorMessageResourceName = "Mandatory", ErrorMessageResourceType = typeof(ValidationMessages))]
+        public short? NumeroRiga { get; set; }
+        [Required(ErrorMessageResourceName = "Mandatory", ErrorMessageResourceType = typeof(ValidationMessages))]
+        public FilterContract ArticoliEsclusi { get; set; }
+    }
+}
