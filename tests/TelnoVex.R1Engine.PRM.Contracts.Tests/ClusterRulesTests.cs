@@ -22,16 +22,6 @@ namespace TelnoVex.R1Engine.PRM.Contracts.Tests
             NumeroBuoniDaEmettere = numeroBuoni,
         };
 
-        private static BuonoUpdateContract BuonoAggiornato(decimal? valore, short? numeroBuoni) => new()
-        {
-            PromozioneID = 1,
-            TipoInizioValidita = default(TipoValiditaEnum),
-            TipoIntervalloValidita = default(TipoValiditaEnum),
-            DateFisse = false,
-            Valore = valore,
-            NumeroBuoniDaEmettere = numeroBuoni,
-        };
-
         [Fact]
         public void UnBuonoCorrettoEValido()
         {
@@ -46,9 +36,15 @@ namespace TelnoVex.R1Engine.PRM.Contracts.Tests
             Assert.Equal("NumeroBuoniDaEmettere: " + Validazione.Messaggio(ValidationMessages.MinValue, "NumeroBuoniDaEmettere", 1d, double.MaxValue),
                 Validazione.UnicoErrore(Buono(5m, 0)));
 
-            Assert.Empty(Validazione.Errori(BuonoAggiornato(0.05m, 0)));
+            var aggiornamento = new BuonoUpdateContract
+            {
+                PromozioneID = 1, TipoInizioValidita = default(TipoValiditaEnum), TipoIntervalloValidita = default(TipoValiditaEnum),
+                DateFisse = false, Valore = 0.05m, NumeroBuoniDaEmettere = 0,
+            };
+            Assert.Empty(Validazione.Errori(aggiornamento));
+            aggiornamento.Valore = -1m;
             Assert.Equal("Valore: " + Validazione.Messaggio(ValidationMessages.MinValue, "Valore", 0d, double.MaxValue),
-                Validazione.UnicoErrore(BuonoAggiornato(-1m, 0)));
+                Validazione.UnicoErrore(aggiornamento));
         }
 
         [Fact]
