@@ -34,7 +34,7 @@ namespace TelnoVex.R1Engine.PRM.Contracts
         /// Il tipo della FlagOption è obbligatoria!
         /// </summary>
         [Required]
-        public TipoFlagOptionPromoEnum TipoFlagOptionPromoEnum { get; set; }
+        public TipoFlagOptionPromoEnum? TipoFlagOptionPromoEnum { get; set; }
 
         /// <summary>
         /// Leaves ArticoliTarget null. Validation fails until a filter is assigned, because it is

@@ -169,6 +169,7 @@ namespace TelnoVex.R1Engine.PRM.Contracts
         /// <summary>
         /// Ora a partire da cui è attivo il lunedì
         /// </summary>
+        [Range(0, 24)]
         public short? LunediOraInizio { get; set; }
 
         /// <summary>

@@ -6,6 +6,7 @@ using TelnoVex.R1Engine.PRM.Contracts.Clusters.BuoniScontoManuali;
 using TelnoVex.R1Engine.PRM.Contracts.Clusters.Combinate;
 using TelnoVex.R1Engine.PRM.Contracts.Clusters.Omaggi;
 using TelnoVex.R1Engine.PRM.Contracts.Clusters.Sconti;
+using TelnoVex.R1Engine.PRM.Contracts.Clusters.UltraPersonalizzata;
 using TelnoVex.R1Engine.PRM.Contracts.Clusters.VisitaPremiata;
 
 namespace TelnoVex.R1Engine.PRM.Contracts.Tests
@@ -78,6 +79,7 @@ namespace TelnoVex.R1Engine.PRM.Contracts.Tests
             },
             { new OmaggioContract { PromozioneID = 1, NoAltriOmaggi = true }, "QtaOmaggio" },
             { new CombinataContract { PromozioneID = 1 }, "Importo" },
+            { new UltraPersonalizzataContract { PromozioneID = 1 }, "RegolaOrdinamento" },
         };
 
         [Theory]

@@ -9,9 +9,11 @@ namespace TelnoVex.R1Engine.PRM.Contracts.Tests
         [Fact]
         public void LaFlagOptionVuoleGliArticoliTarget()
         {
-            Assert.Empty(Validazione.Errori(new FlagOptionContract { Tipo = "CONTRIBUTO", ArticoliTarget = new FilterContract() }));
+            Assert.Empty(Validazione.Errori(new FlagOptionContract { Tipo = "CONTRIBUTO", ArticoliTarget = new FilterContract(), TipoFlagOptionPromoEnum = 0 }));
             Assert.Equal("ArticoliTarget: " + Validazione.Messaggio(ValidationMessages.Mandatory, "ArticoliTarget"),
-                Validazione.UnicoErrore(new FlagOptionContract { Tipo = "CONTRIBUTO" }));
+                Validazione.UnicoErrore(new FlagOptionContract { Tipo = "CONTRIBUTO", TipoFlagOptionPromoEnum = 0 }));
+            Assert.StartsWith("TipoFlagOptionPromoEnum: ",
+                Validazione.UnicoErrore(new FlagOptionContract { Tipo = "CONTRIBUTO", ArticoliTarget = new FilterContract() }));
         }
 
         [Fact]

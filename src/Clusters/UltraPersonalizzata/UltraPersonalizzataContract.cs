@@ -28,11 +28,10 @@ namespace TelnoVex.R1Engine.PRM.Contracts.Clusters.UltraPersonalizzata
     public class UltraPersonalizzataContract : ClusterContractBase
     {
         /// <summary>
-        /// The enum is non-nullable, so Required never fails here. A value left unset arrives as
-        /// the enum's zero value.
+        /// Nullable, so Required fails when no value is set.
         /// </summary>
         [Required(ErrorMessageResourceName = "Mandatory", ErrorMessageResourceType = typeof(ValidationMessages))]
-        public RegolaOrdinamentoArticoliEnum RegolaOrdinamento { get; set; }
+        public RegolaOrdinamentoArticoliEnum? RegolaOrdinamento { get; set; }
         [Label("Quantità Minima Target")]
         public decimal QtaMinimoTarget { get; set; }
         [Label("Quantità Massima Target")]
